@@ -25,17 +25,22 @@ sealed class _SmallBasicProgram
 			while ((Primitive.ConvertToBoolean((j <= wid))))
 			{
 				// The file is read again on every pass, so each pixel reopens the file.
-				@in = File.ReadLine(path, (i * hei + wid));
+				@in = File.ReadLine(path, ((i - 1f) * wid + j));
 				// Each line holds only hex digits, so a leading "#" makes it a colour the brush
 				// accepts.
 				GraphicsWindow.BrushColor = Text.Append("#", @in);
-				GraphicsWindow.FillRectangle(i, j, 1f, 1f);
+				GraphicsWindow.FillRectangle(j, i, 1f, 1f);
 				j += 1f;
 			}
 			i += 1f;
 		}
 		TextWindow.PauseIfVisible();
 		SmallBasicApplication.EndProgram();
+	}
+
+	static void Main()
+	{
+		_Main();
 	}
 
 	private static Primitive path;
